@@ -1,10 +1,7 @@
 using System;
-using Boo.Lang;
-using Boo.Lang.Runtime;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityScript.Lang;
 
 [Serializable]
 public class Spawner : MonoBehaviour {

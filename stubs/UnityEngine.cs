@@ -2,9 +2,6 @@
 // Coroutines run at once on a simulated clock; Instantiate prints a line instead of a clone.
 using System.Collections;
 
-namespace Boo.Lang.Runtime { }
-namespace UnityScript.Lang { }
-
 namespace UnityEngine {
     public class Object {
         public string name;
